@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -151,6 +150,20 @@ public static partial class CustomExtensions
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
+	[CallerCount(0)]
+	public unsafe static Il2CppArrayBase<T> Subset<T>(this Il2CppArrayBase<T> array, Il2CppStructArray<int> indices)
+	{
+		// Holds any exception object the native call sets.
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(indices);
+		// Resolved per element type T through the generic store class.
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_Subset_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_Il2CppStructArray_1_Int32_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr2);
+	}
+
 	/// <summary>
 	/// Convenience overload: the params indices are copied into a native int array so the
 	/// native-array overload of Subset can be used.
@@ -241,7 +254,7 @@ public static partial class CustomExtensions
 
 	private sealed class MethodInfoStoreGeneric_GetComponentInParents_Public_Static_T_GameObject_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_GameObject_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppType.TypeFromHandle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetCopyOf_Public_Static_T_Component_T_List_1_String_0<T>
@@ -256,12 +269,12 @@ public static partial class CustomExtensions
 
 	private sealed class MethodInfoStoreGeneric_ListToString_Public_Static_String_IEnumerable_1_T_String_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ListToString_Public_Static_String_IEnumerable_1_T_String_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppType.TypeFromHandle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppType.TypeFromHandle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_RangeSubset_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_Int32_Int32_0<T>
@@ -271,6 +284,6 @@ public static partial class CustomExtensions
 
 	private sealed class MethodInfoStoreGeneric_Subset_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_Il2CppStructArray_1_Int32_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Subset_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_Il2CppStructArray_1_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppType.TypeFromHandle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

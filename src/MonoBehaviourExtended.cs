@@ -7,6 +7,10 @@ public class MonoBehaviourExtended : MonoBehaviour
 {
 	public delegate bool DelBoolCheck();
 
+	public MonoBehaviourExtended(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public IEnumerator m_easeLocalPosRoutine;
 
 	public IEnumerator m_easePosRoutine;

@@ -1,12 +1,22 @@
 using System;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 /// <summary>
 /// Base for the per-kind smoothers. Each keeps a ring buffer of m_samples values and writes each
 /// new value at m_samplesStart.
 /// </summary>
-public class ValueSmoother
+public class ValueSmoother : Il2CppSystem.Object
 {
+    public ValueSmoother(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public ValueSmoother() : base(ClassInjector.DerivedConstructorPointer<ValueSmoother>())
+    {
+        ClassInjector.DerivedConstructorBody(this);
+    }
+
     public class Vec3Smoother : ValueSmoother
     {
         public Vector3[] m_values;

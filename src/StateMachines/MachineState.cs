@@ -353,5 +353,18 @@ namespace StateMachines
             : base(pointer)
         {
         }
+
+        /// <summary>
+        /// Plain managed members that the owning StateMachine sets when it adds the state: its
+        /// callbacks for changing state, the debug message and whether the machine is locally
+        /// owned.
+        /// </summary>
+        public Action<Enum> ChangeState;
+
+        public Action ChangeStateFromQueue;
+
+        public string DebugMessage;
+
+        public bool isLocalPlayer;
     }
 }

@@ -30,6 +30,10 @@ namespace StateMachines
 
         protected virtual bool LocallyOwned => false;
 
+        public StateMachine(IntPtr pointer) : base(pointer)
+        {
+        }
+
         protected void SetupMachine<E>()
         {
             int stateCount = Enum.GetNames(typeof(E)).Length;
@@ -43,14 +47,14 @@ namespace StateMachines
             state.ChangeState = ChangeState;
             state.ChangeStateFromQueue = ChangeStateFromQueue;
             state.DebugMessage = StateDebugMessage;
-            state.StateEnum = enumState.GetHashCode();
-            state.LocalPlayer = this;
-            state.isLocalPlayer = isLocalPlayer;
+            state.ENUM_ID = (byte)enumState.GetHashCode();
+            state.m_machine = this;
+            state.isLocalPlayer = LocallyOwned;
 
             if (startState != null)
             {
                 m_startState = startState;
-                startState?.Activate();
+                startState?.Enter();
                 m_currentState = startState;
 
                 m_changeStateTime = 0;
@@ -69,13 +73,13 @@ namespace StateMachines
             state.ChangeState = ChangeState;
             state.ChangeStateFromQueue = ChangeStateFromQueue;
             state.DebugMessage = StateDebugMessage;
-            state.StateEnum = stateCount;
-            state.isLocalPlayer = isLocalPlayer;
+            state.ENUM_ID = (byte)stateCount;
+            state.isLocalPlayer = LocallyOwned;
 
             if (startState != null)
             {
                 m_startState = startState;
-                startState?.Activate();
+                startState?.Enter();
                 m_currentState = startState;
 
                 m_changeStateTime = 0;
@@ -96,12 +100,12 @@ namespace StateMachines
                 return;
             }
 
-            if (m_currentState.StateEnum != state)
+            if (m_currentState.ENUM_ID != state)
             {
-                m_currentState?.Deactivate();
+                m_currentState?.Exit();
                 m_lastState = m_currentState;
                 m_currentState = m_states[state];
-                m_currentState?.Activate();
+                m_currentState?.Enter();
             }
         }
 
@@ -115,21 +119,21 @@ namespace StateMachines
                 return;
             }
 
-            if (m_currentState.StateEnum != state)
+            if (m_currentState.ENUM_ID != state)
             {
-                m_currentState?.Deactivate();
+                m_currentState?.Exit();
                 m_lastState = m_currentState;
                 m_currentState = m_states[state];
-                m_currentState?.Activate();
+                m_currentState?.Enter();
             }
         }
 
         public void ChangeState(MS state)
         {
-            m_currentState?.Deactivate();
+            m_currentState?.Exit();
             m_lastState = m_currentState;
             m_currentState = state;
-            m_currentState?.Activate();
+            m_currentState?.Enter();
         }
 
         public void ChangeState(Enum state)
@@ -137,7 +141,7 @@ namespace StateMachines
             int enumInt = state.GetHashCode();
             int stateCount = m_states.Length;
 
-            if (m_currentState.StateEnum == enumInt)
+            if (m_currentState.ENUM_ID == enumInt)
                 return;
 
             if (enumInt < 0 || enumInt >= stateCount)
@@ -146,12 +150,12 @@ namespace StateMachines
                 return;
             }
 
-            if (m_currentState.StateEnum != enumInt)
+            if (m_currentState.ENUM_ID != enumInt)
             {
-                m_currentState?.Deactivate();
+                m_currentState?.Exit();
                 m_lastState = m_currentState;
                 m_currentState = m_states[enumInt];
-                m_currentState?.Activate();
+                m_currentState?.Enter();
             }
         }
 
@@ -160,7 +164,7 @@ namespace StateMachines
             int enumInt = state.GetHashCode();
 
             if (m_currentState != null)
-                return m_currentState.StateEnum == enumInt;
+                return m_currentState.ENUM_ID == enumInt;
             else
                 return false;
         }
@@ -185,17 +189,17 @@ namespace StateMachines
 
         public virtual void UpdateState()
         {
-            m_currentState?.UpdateState();
+            m_currentState?.Update();
         }
 
         public virtual void FixedUpdateState()
         {
-            m_currentState?.FixedUpdateState();
+            m_currentState?.FixedUpdate();
         }
 
         public virtual void LateUpdateState()
         {
-            m_currentState?.LateUpdateState();
+            m_currentState?.LateUpdate();
         }
 
         public MS CurrentState => m_currentState;
@@ -203,7 +207,7 @@ namespace StateMachines
         public virtual void SetStartState(Enum startState)
         {
             m_startState = m_states[startState.GetHashCode()];
-            m_startState?.Activate();
+            m_startState?.Enter();
             m_currentState = m_startState;
 
             m_changeStateTime = 0;
@@ -215,14 +219,14 @@ namespace StateMachines
         public void Reset()
         {
             foreach (MS state in m_states)
-                state?.Deactivate();
+                state?.Exit();
 
             float delta = (float)SynchronizedTime.Current / 1000;
             m_localDeltaRef = Time.fixedTime + delta;
             m_localDelta = 0f;
 
             m_startState = m_states[0];
-            m_startState?.Activate();
+            m_startState?.Enter();
             m_currentState = m_startState;
 
             m_changeStateTime = 0;
