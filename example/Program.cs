@@ -21,7 +21,7 @@ public class LightSwitch : StateMachine<LightState>
 	public void Build()
 	{
 		SetupMachine<Light>();
-		LightState off = AddState(Light.Off, null);
+		AddState(Light.Off, null);
 		AddState(Light.On, null);
 		SetStartState(Light.Off);
 	}
