@@ -1,0 +1,101 @@
+using System;
+using UnityEngine;
+using Xunit;
+using static ValueSmoother;
+
+// Expected numbers worked by hand from ValueSmoother.cs: each window of 3 starts writing at slot 2.
+public class ValueSmootherTests
+{
+	private static readonly float[] s_inputs = [4, 6, 8, 10];
+
+	private static T Make<T>(SmootherType type, int samples) where T : ValueSmoother => (T)Create(type, samples, 0.5f);
+
+	[Fact]
+	public void Smooth_ScalesByTheCountUntilTheWeightTotal_ThenTakesOutTheOldest()
+	{
+		s_weightTotal = 2f;
+		s_weightMod = 2f;
+		var floats = Make<FloatSmoother>(SmootherType.Float, 3);
+		var vec2s = Make<Vec2Smoother>(SmootherType.Vec2, 3);
+		var vec3s = Make<Vec3Smoother>(SmootherType.Vec3, 3);
+		// 4 -> 4*1/(1*2); 6 -> 6*2/(2*2); 8 -> (8*2 - 4)/(2*2); 10 -> (10*2 - 6)/(2*2).
+		float[] expected = [2f, 3f, 3f, 3.5f];
+
+		for (int i = 0; i < s_inputs.Length; i++)
+		{
+			float x = s_inputs[i], e = expected[i];
+			Assert.Equal(e, floats.Smooth(x), 4);
+			Vector2 v2 = vec2s.Smooth(new Vector2(x, 2 * x));
+			Assert.Equal(e, v2.x, 4);
+			Assert.Equal(2 * e, v2.y, 4);
+			Vector3 v3 = vec3s.Smooth(new Vector3(0, x, -x));
+			Assert.Equal(0f, v3.x, 4);
+			Assert.Equal(e, v3.y, 4);
+			Assert.Equal(-e, v3.z, 4);
+		}
+	}
+
+	[Fact]
+	public void Average_WeighsTheNewValueByTheCountPlusTheOtherSlots()
+	{
+		s_weightMod = 2f;
+		var floats = Make<FloatSmoother>(SmootherType.Float, 3);
+		var vec2s = Make<Vec2Smoother>(SmootherType.Vec2, 3);
+		var vec3s = Make<Vec3Smoother>(SmootherType.Vec3, 3);
+		// 4 -> (4 + 4)/2; 6 -> (12 + 6 + 4)/4; 8 -> (24 + 6 + 8)/6; full: 10 -> (30 + 8 + 10 - 6)/6.
+		float[] expected = [4f, 5.5f, 38f / 6f, 7f];
+
+		for (int i = 0; i < s_inputs.Length; i++)
+		{
+			float x = s_inputs[i], e = expected[i];
+			Assert.Equal(e, floats.Average(x), 4);
+			Vector2 v2 = vec2s.Average(new Vector2(x, 2 * x));
+			Assert.Equal(e, v2.x, 4);
+			Assert.Equal(2 * e, v2.y, 4);
+			Vector3 v3 = vec3s.Average(new Vector3(0, x, -x));
+			Assert.Equal(0f, v3.x, 4);
+			Assert.Equal(e, v3.y, 4);
+			Assert.Equal(-e, v3.z, 4);
+		}
+	}
+
+	[Fact]
+	public void AverageFlat_DividesByTheWholeWindowEvenWhileFilling()
+	{
+		s_weightMod = 2f;
+		var floats = Make<FloatSmoother>(SmootherType.Float, 3);
+
+		// 4 -> 4*1/3; 6 -> 6*2/3; 8 -> 8*3/3; full: 10 -> (10*3 - 6)/3.
+		Assert.Equal(4f / 3f, floats.AverageFlat(4), 4);
+		Assert.Equal(4f, floats.AverageFlat(6), 4);
+		Assert.Equal(8f, floats.AverageFlat(8), 4);
+		Assert.Equal(8f, floats.AverageFlat(10), 4);
+	}
+
+	[Fact]
+	public void Samples_RebuildsTheWindowDroppingTheStoredValues()
+	{
+		s_weightMod = 2f;
+		var floats = Make<FloatSmoother>(SmootherType.Float, 3);
+		floats.AverageFlat(4);
+		floats.AverageFlat(6);
+		floats.AverageFlat(8);
+
+		floats.Samples = 2;
+
+		// The count of 3 is kept, so the new window of 2 is already full: 10 -> (10*2 - 0)/2, then
+		// 12 -> (12*2 - 10)/2; the old 4, 6 and 8 are gone.
+		Assert.Equal(10f, floats.AverageFlat(10), 4);
+		Assert.Equal(7f, floats.AverageFlat(12), 4);
+	}
+
+	[Fact]
+	public void Create_RejectsAnUnknownType_AndAnEmptyWindowPassesValuesThrough()
+	{
+		Assert.Throws<ArgumentException>(() => Create((SmootherType)7, 3, 0.5f));
+
+		var empty = Make<FloatSmoother>(SmootherType.Float, 0);
+		Assert.Equal(5f, empty.Smooth(5f));
+		Assert.Equal(5f, empty.Average(5f));
+	}
+}
