@@ -298,7 +298,7 @@ public class ValueSmoother : Il2CppSystem.Object
     public int m_samples;
     public int m_samplesStart;
     public int m_samplesTotal;
-    public float Curve { get; set; }
+    public float Curve { get => m_curve; set => m_curve = value; }
     public float m_curve;
 
     public static int s_range;

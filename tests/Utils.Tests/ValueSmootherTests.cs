@@ -87,6 +87,8 @@ public class ValueSmootherTests
 		// 12 -> (12*2 - 10)/2; the old 4, 6 and 8 are gone.
 		Assert.Equal(10f, floats.AverageFlat(10), 4);
 		Assert.Equal(7f, floats.AverageFlat(12), 4);
+		// The curve given to Create is the one the rebuilt window keeps.
+		Assert.Equal(0.5f, floats.m_curve);
 	}
 
 	[Fact]
