@@ -2,7 +2,6 @@
 // makes, answered by the in-process runtime in NativeRuntime.cs.
 using System;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime;

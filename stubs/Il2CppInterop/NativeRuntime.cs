@@ -49,7 +49,6 @@ internal sealed class NativeClass
 	public NativeClass Parent;
 	public NativeClass Definition;
 	public NativeClass[] Args;
-	public NativeClass Element;
 	public int ValueSize = -1;
 	public int FieldEnd = NativeRuntime.HeaderSize;
 	public readonly Dictionary<string, NativeField> Fields = new();
@@ -213,9 +212,7 @@ public static unsafe class NativeRuntime
 
 	internal static NativeClass ArrayOf(NativeClass element)
 	{
-		NativeClass c = NewClass(element.Name + "[]", "array:" + element.Handle);
-		c.Element = element;
-		return c;
+		return NewClass(element.Name + "[]", "array:" + element.Handle);
 	}
 
 	/// <summary>The class for a managed type, as Il2CppClassPointerStore hands it out.</summary>
