@@ -157,33 +157,20 @@ public static unsafe class NativeRuntime
 		return handle;
 	}
 
-	internal static NativeClass ClassOf(IntPtr handle)
-	{
-		if (handle != IntPtr.Zero && s_handles.TryGetValue(handle, out object target) && target is NativeClass c)
-			return c;
-		throw new InvalidOperationException($"0x{handle:x} is not a native class handle");
-	}
+	private static T Lookup<T>(IntPtr handle, string kind) where T : class =>
+		handle != IntPtr.Zero && s_handles.TryGetValue(handle, out object target) && target is T found
+			? found
+			: throw new InvalidOperationException($"0x{handle:x} is not a native {kind} handle");
 
-	internal static NativeMethod MethodOf(IntPtr handle)
-	{
-		if (handle != IntPtr.Zero && s_handles.TryGetValue(handle, out object target) && target is NativeMethod m)
-			return m;
-		throw new InvalidOperationException($"0x{handle:x} is not a native method handle");
-	}
+	internal static NativeClass ClassOf(IntPtr handle) => Lookup<NativeClass>(handle, "class");
 
-	internal static NativeFieldRef FieldRefOf(IntPtr handle)
-	{
-		if (handle != IntPtr.Zero && s_handles.TryGetValue(handle, out object target) && target is NativeFieldRef f)
-			return f;
-		throw new InvalidOperationException($"0x{handle:x} is not a native field handle");
-	}
+	internal static NativeMethod MethodOf(IntPtr handle) => Lookup<NativeMethod>(handle, "method");
 
-	internal static NativeClass ClassFromType(IntPtr typeHandle)
-	{
-		if (typeHandle != IntPtr.Zero && s_handles.TryGetValue(typeHandle, out object target) && target is NativeClass[] c)
-			return c[0];
-		throw new InvalidOperationException($"0x{typeHandle:x} is not a native type handle");
-	}
+	internal static NativeFieldRef FieldRefOf(IntPtr handle) => Lookup<NativeFieldRef>(handle, "field");
+
+	internal static NativeClass ClassFromType(IntPtr typeHandle) => Lookup<NativeClass[]>(typeHandle, "type")[0];
+
+	private static string HandleList(NativeClass[] classes) => string.Join(",", Array.ConvertAll(classes, c => c.Handle.ToString()));
 
 	private static NativeClass NewClass(string name, string key)
 	{
@@ -203,7 +190,7 @@ public static unsafe class NativeRuntime
 
 	internal static NativeClass Closed(NativeClass definition, NativeClass[] args)
 	{
-		string key = "closed:" + definition.Handle + ":" + string.Join(",", Array.ConvertAll(args, a => a.Handle.ToString()));
+		string key = "closed:" + definition.Handle + ":" + HandleList(args);
 		NativeClass c = NewClass(definition.Name + "<" + string.Join(", ", (object[])args) + ">", key);
 		c.Definition = definition;
 		c.Args = args;
@@ -244,7 +231,7 @@ public static unsafe class NativeRuntime
 
 	internal static NativeMethod ClosedMethod(NativeMethod definition, NativeClass[] args)
 	{
-		string key = definition.Handle + ":" + string.Join(",", Array.ConvertAll(args, a => a.Handle.ToString()));
+		string key = definition.Handle + ":" + HandleList(args);
 		if (!s_closedMethods.TryGetValue(key, out NativeMethod m))
 		{
 			m = new NativeMethod { Class = definition.Class, Token = definition.Token, Definition = definition, Args = args };

@@ -10,6 +10,24 @@ public class ValueSmootherTests
 
 	private static T Make<T>(SmootherType type, int samples) where T : ValueSmoother => (T)Create(type, samples, 0.5f);
 
+	// Feeds s_inputs to the three kinds (the vectors carrying x in their components) and checks each
+	// result against the expected float.
+	private static void AssertEveryKind(Func<float, float> floats, Func<Vector2, Vector2> vec2s, Func<Vector3, Vector3> vec3s, float[] expected)
+	{
+		for (int i = 0; i < s_inputs.Length; i++)
+		{
+			float x = s_inputs[i], e = expected[i];
+			Assert.Equal(e, floats(x), 4);
+			Vector2 v2 = vec2s(new Vector2(x, 2 * x));
+			Assert.Equal(e, v2.x, 4);
+			Assert.Equal(2 * e, v2.y, 4);
+			Vector3 v3 = vec3s(new Vector3(0, x, -x));
+			Assert.Equal(0f, v3.x, 4);
+			Assert.Equal(e, v3.y, 4);
+			Assert.Equal(-e, v3.z, 4);
+		}
+	}
+
 	[Fact]
 	public void Smooth_ScalesByTheCountUntilTheWeightTotal_ThenTakesOutTheOldest()
 	{
@@ -21,18 +39,7 @@ public class ValueSmootherTests
 		// 4 -> 4*1/(1*2); 6 -> 6*2/(2*2); 8 -> (8*2 - 4)/(2*2); 10 -> (10*2 - 6)/(2*2).
 		float[] expected = [2f, 3f, 3f, 3.5f];
 
-		for (int i = 0; i < s_inputs.Length; i++)
-		{
-			float x = s_inputs[i], e = expected[i];
-			Assert.Equal(e, floats.Smooth(x), 4);
-			Vector2 v2 = vec2s.Smooth(new Vector2(x, 2 * x));
-			Assert.Equal(e, v2.x, 4);
-			Assert.Equal(2 * e, v2.y, 4);
-			Vector3 v3 = vec3s.Smooth(new Vector3(0, x, -x));
-			Assert.Equal(0f, v3.x, 4);
-			Assert.Equal(e, v3.y, 4);
-			Assert.Equal(-e, v3.z, 4);
-		}
+		AssertEveryKind(floats.Smooth, vec2s.Smooth, vec3s.Smooth, expected);
 	}
 
 	[Fact]
@@ -45,18 +52,7 @@ public class ValueSmootherTests
 		// 4 -> (4 + 4)/2; 6 -> (12 + 6 + 4)/4; 8 -> (24 + 6 + 8)/6; full: 10 -> (30 + 8 + 10 - 6)/6.
 		float[] expected = [4f, 5.5f, 38f / 6f, 7f];
 
-		for (int i = 0; i < s_inputs.Length; i++)
-		{
-			float x = s_inputs[i], e = expected[i];
-			Assert.Equal(e, floats.Average(x), 4);
-			Vector2 v2 = vec2s.Average(new Vector2(x, 2 * x));
-			Assert.Equal(e, v2.x, 4);
-			Assert.Equal(2 * e, v2.y, 4);
-			Vector3 v3 = vec3s.Average(new Vector3(0, x, -x));
-			Assert.Equal(0f, v3.x, 4);
-			Assert.Equal(e, v3.y, 4);
-			Assert.Equal(-e, v3.z, 4);
-		}
+		AssertEveryKind(floats.Average, vec2s.Average, vec3s.Average, expected);
 	}
 
 	[Fact]
