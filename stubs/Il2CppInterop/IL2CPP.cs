@@ -24,7 +24,7 @@ public static unsafe class IL2CPP
 	public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
 	public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) =>
-		obj?.Pointer ?? throw new NullReferenceException("The object has no native pointer");
+		obj != null && obj.Pointer != IntPtr.Zero ? obj.Pointer : throw new NullReferenceException("The object has no native pointer");
 
 	public static IntPtr ManagedStringToIl2Cpp(string str)
 	{

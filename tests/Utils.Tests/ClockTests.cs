@@ -33,6 +33,16 @@ public class ClockTests
 	}
 
 	[Fact]
+	public void WrapperWithNoNativeObject_IsRefusedBeforeTheNativeCall()
+	{
+		bool ran = false;
+		NativeRuntime.Method(s_clock, 100663301, call => { ran = true; return IntPtr.Zero; });
+
+		Assert.Throws<NullReferenceException>(() => new Clock(IntPtr.Zero).Awake());
+		Assert.False(ran);
+	}
+
+	[Fact]
 	public void UndeclaredMethod_IsAnErrorNamingClassAndToken()
 	{
 		var error = Assert.Throws<InvalidOperationException>(() => Clock.TimeOfDay);
