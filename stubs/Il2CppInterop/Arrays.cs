@@ -25,11 +25,9 @@ public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<
 		return Pointer + NativeRuntime.ArrayDataOffset + index * size;
 	}
 
-	protected static IntPtr NewArray(long length, int size) =>
-		NewArray(NativeRuntime.ArrayOf(NativeRuntime.ClassOf(Il2CppClassPointerStore<T>.NativeClassPtr)), length, size);
-
-	private static IntPtr NewArray(NativeClass arrayClass, long length, int size)
+	protected static IntPtr NewArray(long length, int size)
 	{
+		NativeClass arrayClass = NativeRuntime.ArrayOf(NativeRuntime.ClassOf(Il2CppClassPointerStore<T>.NativeClassPtr));
 		IntPtr array = NativeRuntime.NewObject(arrayClass, NativeRuntime.ArrayDataOffset + (int)length * size);
 		*(long*)(array + 24) = length;
 		return array;

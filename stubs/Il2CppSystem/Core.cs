@@ -69,8 +69,12 @@ namespace Il2CppSystem
 				return a ?? b;
 			var list = new List<NativeBody>(NativeRuntime.InvocationList(a.Pointer));
 			list.AddRange(NativeRuntime.InvocationList(b.Pointer));
-			return new Delegate(NativeRuntime.NewDelegate(NativeRuntime.ClassOfObject(a.Pointer).Handle, list));
+			return WithList(a, list);
 		}
+
+		/// <summary>A new native delegate of <paramref name="like"/>'s class running <paramref name="list"/>.</summary>
+		private static Delegate WithList(Delegate like, List<NativeBody> list) =>
+			new Delegate(NativeRuntime.NewDelegate(NativeRuntime.ClassOfObject(like.Pointer).Handle, list));
 
 		/// <summary>Removes the last occurrence of b's invocation list from a's; null when nothing is left.</summary>
 		public static Delegate Remove(Delegate source, Delegate value)
@@ -88,7 +92,7 @@ namespace Il2CppSystem
 				{
 					var rest = new List<NativeBody>(list);
 					rest.RemoveRange(start, remove.Count);
-					return rest.Count == 0 ? null : new Delegate(NativeRuntime.NewDelegate(NativeRuntime.ClassOfObject(source.Pointer).Handle, rest));
+					return rest.Count == 0 ? null : WithList(source, rest);
 				}
 			}
 			return source;

@@ -293,7 +293,6 @@ namespace UnityEngine
 	public sealed class Coroutine
 	{
 		internal IEnumerator Routine;
-		internal MonoBehaviour Owner;
 		internal object Waiting;
 		internal float ResumeTime;
 		internal int StartFrame;
@@ -319,7 +318,7 @@ namespace UnityEngine
 		/// <summary>Runs the routine up to its first yield now; EngineLoop.Frame resumes it.</summary>
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
-			var coroutine = new Coroutine { Routine = routine, Owner = this, StartFrame = EngineLoop.FrameCount };
+			var coroutine = new Coroutine { Routine = routine, StartFrame = EngineLoop.FrameCount };
 			EngineLoop.Advance(coroutine);
 			if (!coroutine.Done)
 				EngineLoop.s_coroutines.Add(coroutine);
