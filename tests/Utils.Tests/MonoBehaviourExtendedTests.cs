@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using UnityEngine;
 using Xunit;
+using static VectorAssert;
 
 public class MonoBehaviourExtendedTests
 {
@@ -30,13 +31,6 @@ public class MonoBehaviourExtendedTests
 
 	private static EaseProbe NewProbe() => new GameObject().AddComponent<EaseProbe>();
 
-	private static void AssertNear(Vector3 expected, Vector3 actual)
-	{
-		Assert.Equal(expected.x, actual.x, 3);
-		Assert.Equal(expected.y, actual.y, 3);
-		Assert.Equal(expected.z, actual.z, 3);
-	}
-
 	// Frames of 0.25 s against a 1 s ease; the last frame passes the end by 0.25 s, so float
 	// rounding in the clock cannot leave the ease one frame short.
 	[Fact]
@@ -47,13 +41,13 @@ public class MonoBehaviourExtendedTests
 
 		probe.EaseLocalPos(probe.transform, Vector3.zero, new Vector3(4, 0, 0), 1f, onDone: () => done++);
 		EngineLoop.Frame(0.25f);
-		AssertNear(new Vector3(1, 0, 0), probe.transform.localPosition);
+		AssertNear(new Vector3(1, 0, 0), probe.transform.localPosition, 3);
 		EngineLoop.Frame(0.25f);
-		AssertNear(new Vector3(2, 0, 0), probe.transform.localPosition);
+		AssertNear(new Vector3(2, 0, 0), probe.transform.localPosition, 3);
 		Assert.Equal(0, done);
 
 		EngineLoop.Frame(0.75f);
-		AssertNear(new Vector3(4, 0, 0), probe.transform.localPosition);
+		AssertNear(new Vector3(4, 0, 0), probe.transform.localPosition, 3);
 		Assert.Equal(1, done);
 	}
 
@@ -69,12 +63,12 @@ public class MonoBehaviourExtendedTests
 
 		probe.EasePos(new Vector3(10, 0, 0), new Vector3(14, 0, 0), 1f, onDone: () => done++);
 		EngineLoop.Frame(0.25f);
-		AssertNear(new Vector3(11, 0, 0), probe.transform.position);
-		AssertNear(new Vector3(0.5f, 0, 0), probe.transform.localPosition);
+		AssertNear(new Vector3(11, 0, 0), probe.transform.position, 3);
+		AssertNear(new Vector3(0.5f, 0, 0), probe.transform.localPosition, 3);
 
 		EngineLoop.Frame(1.25f);
-		AssertNear(new Vector3(14, 0, 0), probe.transform.position);
-		AssertNear(new Vector3(2, 0, 0), probe.transform.localPosition);
+		AssertNear(new Vector3(14, 0, 0), probe.transform.position, 3);
+		AssertNear(new Vector3(2, 0, 0), probe.transform.localPosition, 3);
 		Assert.Equal(1, done);
 	}
 
@@ -115,12 +109,12 @@ public class MonoBehaviourExtendedTests
 		Coroutine scaling = probe.EaseLocalScale(probe.transform, new Vector3(1, 1, 1), new Vector3(3, 3, 3), 1f, onDone: () => done++);
 		probe.StartCoroutine(Wait(scaling));
 		EngineLoop.Frame(0.25f);
-		AssertNear(new Vector3(1.5f, 1.5f, 1.5f), probe.transform.localScale);
+		AssertNear(new Vector3(1.5f, 1.5f, 1.5f), probe.transform.localScale, 3);
 		Assert.Equal(default(Vector3), seenAfterWait);
 
 		EngineLoop.Frame(1f);
-		AssertNear(new Vector3(3, 3, 3), probe.transform.localScale);
-		AssertNear(new Vector3(3, 3, 3), seenAfterWait);
+		AssertNear(new Vector3(3, 3, 3), probe.transform.localScale, 3);
+		AssertNear(new Vector3(3, 3, 3), seenAfterWait, 3);
 		Assert.Equal(1, done);
 	}
 
@@ -137,7 +131,7 @@ public class MonoBehaviourExtendedTests
 		EngineLoop.Frame(0.25f);
 		EngineLoop.Frame(1f);
 
-		AssertNear(new Vector3(1, 0, 0), probe.transform.localPosition);
+		AssertNear(new Vector3(1, 0, 0), probe.transform.localPosition, 3);
 		Assert.Equal(0, done);
 	}
 
@@ -154,8 +148,8 @@ public class MonoBehaviourExtendedTests
 		EngineLoop.Frame(0.25f);
 		EngineLoop.Frame(1f);
 
-		AssertNear(new Vector3(1, 0, 0), probe.transform.localPosition);
-		AssertNear(new Vector3(0, 8, 0), other.localPosition);
+		AssertNear(new Vector3(1, 0, 0), probe.transform.localPosition, 3);
+		AssertNear(new Vector3(0, 8, 0), other.localPosition, 3);
 		Assert.Equal(0, firstDone);
 		Assert.Equal(1, secondDone);
 	}

@@ -2,22 +2,13 @@ using System.Collections.Generic;
 using System.Linq;
 using Utils;
 using Xunit;
-using Il2CppList = Il2CppSystem.Collections.Generic.List<string>;
 
 public class SerializableDictionaryTests
 {
-	private static Il2CppList Names(params string[] items)
+	private static Il2CppSystem.Collections.Generic.List<T> ListOf<T>(params T[] items)
 	{
-		var list = new Il2CppList();
-		foreach (string item in items)
-			list.Add(item);
-		return list;
-	}
-
-	private static Il2CppSystem.Collections.Generic.List<int> Numbers(params int[] items)
-	{
-		var list = new Il2CppSystem.Collections.Generic.List<int>();
-		foreach (int item in items)
+		var list = new Il2CppSystem.Collections.Generic.List<T>();
+		foreach (T item in items)
 			list.Add(item);
 		return list;
 	}
@@ -51,8 +42,8 @@ public class SerializableDictionaryTests
 	{
 		var dictionary = new SerializableDictionary<string, int>();
 		dictionary.Add("old", 9);
-		dictionary.keys = Names("a", "b", "c");
-		dictionary.values = Numbers(1, 2);
+		dictionary.keys = ListOf("a", "b", "c");
+		dictionary.values = ListOf(1, 2);
 
 		dictionary.OnAfterDeserialize();
 		Assert.Equal([("a", 1), ("b", 2)], Read(dictionary));

@@ -1,6 +1,7 @@
 using Objects;
 using UnityEngine;
 using Xunit;
+using static VectorAssert;
 
 public class SpringTests
 {
@@ -14,13 +15,6 @@ public class SpringTests
 		// Start takes the local position; with no gap the same frame's Update leaves it there.
 		EngineLoop.Frame(0.1f);
 		return spring;
-	}
-
-	private static void AssertNear(Vector3 expected, Vector3 actual, int precision = 4)
-	{
-		Assert.Equal(expected.x, actual.x, precision);
-		Assert.Equal(expected.y, actual.y, precision);
-		Assert.Equal(expected.z, actual.z, precision);
 	}
 
 	[Fact]
