@@ -39,6 +39,7 @@ public class StringTools
 			stringb[i] = b[i];
 		}
 		int j = lena - lenb;
+		if (j < 0) return a;
 		for (int i = 0; i < lenb; i++)
 		{
 			// Compares from the end, so a is trimmed only when it ends with b:
@@ -120,8 +121,10 @@ public class StringTools
 		var shuffled = new char[originalArray.Length];
 		for (int i = 0; i < shuffled.Length; i++)
 		{
-			// Picks with replacement, so characters can repeat or vanish.
-			shuffled[i] = originalArray[rand.Next(0, 100) % originalArray.Length];
+			// Each character goes to a random place among the first i + 1, moving the one there to i.
+			int j = rand.Next(0, i + 1);
+			shuffled[i] = shuffled[j];
+			shuffled[j] = originalArray[i];
 		}
 		return new string(shuffled);
 	}

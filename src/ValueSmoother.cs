@@ -33,7 +33,7 @@ public class ValueSmoother : Il2CppSystem.Object
             {
                 base.Samples = value;
                 // This rebuilds the buffer, so changing the size drops all stored samples and
-                // restarts the write index.
+                // restarts the write index and count.
                 Setup(value, m_curve);
             }
         }
@@ -79,25 +79,21 @@ public class ValueSmoother : Il2CppSystem.Object
             if (m_samplesTotal < m_samples)
             {
                 m_samplesTotal++;
-                result *= m_samplesTotal;
-                // The slot at m_samplesStart is left out because after the advance it holds the
-                // oldest sample.
+                // The slot before m_samplesStart, just written, is left out because result already
+                // holds it; slots not yet written are zero.
                 for (int i = 0; i < m_samples; i++)
                 {
-                    if (i != m_samplesStart)
+                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
                         result += m_values[i];
                 }
             }
             else
             {
-                result *= m_samples;
                 for (int i = 0; i < m_samples; i++)
                 {
-                    if (i != m_samplesStart)
+                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
                         result += m_values[i];
                 }
-                // Once the window is full, the oldest sample is taken back out of the sum.
-                result -= m_values[m_samplesStart];
             }
 
             return result / (m_samplesTotal * s_weightMod);
@@ -158,22 +154,19 @@ public class ValueSmoother : Il2CppSystem.Object
             if (m_samplesTotal < m_samples)
             {
                 m_samplesTotal++;
-                result *= m_samplesTotal;
                 for (int i = 0; i < m_samples; i++)
                 {
-                    if (i != m_samplesStart)
+                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
                         result += m_values[i];
                 }
             }
             else
             {
-                result *= m_samples;
                 for (int i = 0; i < m_samples; i++)
                 {
-                    if (i != m_samplesStart)
+                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
                         result += m_values[i];
                 }
-                result -= m_values[m_samplesStart];
             }
 
             return result / (m_samplesTotal * s_weightMod);
@@ -234,22 +227,19 @@ public class ValueSmoother : Il2CppSystem.Object
             if (m_samplesTotal < m_samples)
             {
                 m_samplesTotal++;
-                result *= m_samplesTotal;
                 for (int i = 0; i < m_samples; i++)
                 {
-                    if (i != m_samplesStart)
+                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
                         result += m_values[i];
                 }
              }
             else
             {
-                result *= m_samples;
                 for (int i = 0; i < m_samples; i++)
                 {
-                    if (i != m_samplesStart)
+                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
                         result += m_values[i];
                 }
-                result -= m_values[m_samplesStart];
             }
 
             return result / (m_samplesTotal *s_weightMod);
@@ -339,7 +329,7 @@ public class ValueSmoother : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// This resets the size, write index and curve. Subclasses call it before allocating their
+    /// This resets the size, write index, count and curve. Subclasses call it before allocating their
     /// buffer of matching length.
     /// </summary>
     protected virtual void Setup(int samplingSize, float curve)
@@ -347,6 +337,7 @@ public class ValueSmoother : Il2CppSystem.Object
         m_samples = samplingSize;
         // The index starts at the last slot so the first write goes there and then wraps to 0.
         m_samplesStart = samplingSize - 1;
+        m_samplesTotal = 0;
         m_curve = curve;
     }
 }

@@ -27,7 +27,7 @@ public class ResilientTaskTests
 	}
 
 	[Fact]
-	public async Task RunAsync_WithAHandler_RetriesUntilSuccess()
+	public async Task RunAsync_RetriesUntilSuccess_WithOrWithoutAHandler()
 	{
 		var handled = new List<string>();
 
@@ -36,10 +36,14 @@ public class ResilientTaskTests
 		Assert.Equal(42, result);
 		Assert.Equal(3, m_calls);
 		Assert.Equal(["fail 1", "fail 2"], handled);
+
+		m_calls = 0;
+		Assert.Equal(42, await ResilientTask.RunAsync(FailingTimes(1), s_config));
+		Assert.Equal(2, m_calls);
 	}
 
 	[Fact]
-	public async Task RunAsync_Rethrows_AfterMaxTryCount_OrAtOnceWithoutAHandler()
+	public async Task RunAsync_Rethrows_AfterMaxTryCount_OrAtOnceWithoutAConfig()
 	{
 		var handled = new List<string>();
 		var error = await Assert.ThrowsAsync<InvalidOperationException>(() => ResilientTask.RunAsync(FailingTimes(9), CancellationToken.None, s_config, e => handled.Add(e.Message)));
@@ -47,7 +51,8 @@ public class ResilientTaskTests
 		Assert.Equal(["fail 1", "fail 2"], handled);
 
 		m_calls = 0;
-		error = await Assert.ThrowsAsync<InvalidOperationException>(() => ResilientTask.RunAsync(FailingTimes(9), s_config));
+		// DefaultConfig is left unset here.
+		error = await Assert.ThrowsAsync<InvalidOperationException>(() => ResilientTask.RunAsync(FailingTimes(9)));
 		Assert.Equal("fail 1", error.Message);
 		Assert.Equal(1, m_calls);
 	}

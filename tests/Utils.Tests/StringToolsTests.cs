@@ -7,6 +7,7 @@ public class StringToolsTests
 	{
 		Assert.Equal("hello", StringTools.Subtract("hello.png", ".png"));
 		Assert.Equal("hello.jpg", StringTools.Subtract("hello.jpg", ".png"));
+		Assert.Equal("png", StringTools.Subtract("png", ".png"));
 	}
 
 	[Fact]

@@ -43,14 +43,14 @@ public class ValueSmootherTests
 	}
 
 	[Fact]
-	public void Average_WeighsTheNewValueByTheCountPlusTheOtherSlots()
+	public void Average_IsTheMeanOfTheValuesInTheWindow_OverTheWeightMod()
 	{
 		s_weightMod = 2f;
 		var floats = Make<FloatSmoother>(SmootherType.Float, 3);
 		var vec2s = Make<Vec2Smoother>(SmootherType.Vec2, 3);
 		var vec3s = Make<Vec3Smoother>(SmootherType.Vec3, 3);
-		// 4 -> (4 + 4)/2; 6 -> (12 + 6 + 4)/4; 8 -> (24 + 6 + 8)/6; full: 10 -> (30 + 8 + 10 - 6)/6.
-		float[] expected = [4f, 5.5f, 38f / 6f, 7f];
+		// 4 -> 4/(1*2); 6 -> (4 + 6)/(2*2); 8 -> (4 + 6 + 8)/(3*2); full: 10 -> (6 + 8 + 10)/(3*2).
+		float[] expected = [2f, 2.5f, 3f, 4f];
 
 		AssertEveryKind(floats.Average, vec2s.Average, vec3s.Average, expected);
 	}
@@ -79,10 +79,10 @@ public class ValueSmootherTests
 
 		floats.Samples = 2;
 
-		// The count of 3 is kept, so the new window of 2 is already full: 10 -> (10*2 - 0)/2, then
-		// 12 -> (12*2 - 10)/2; the old 4, 6 and 8 are gone.
-		Assert.Equal(10f, floats.AverageFlat(10), 4);
-		Assert.Equal(7f, floats.AverageFlat(12), 4);
+		// The count restarts with the new window of 2: 10 -> 10*1/2, then 12 -> 12*2/2; the old 4, 6
+		// and 8 are gone.
+		Assert.Equal(5f, floats.AverageFlat(10), 4);
+		Assert.Equal(12f, floats.AverageFlat(12), 4);
 		// The curve given to Create is the one the rebuilt window keeps.
 		Assert.Equal(0.5f, floats.m_curve);
 	}

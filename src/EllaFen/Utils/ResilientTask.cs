@@ -33,13 +33,13 @@ public class ResilientTask {
 				cancellationToken.ThrowIfCancellationRequested();
 				return await function().ConfigureAwait(false);
 			} catch (Exception e) {
-				// Retries only when a handler is given; otherwise, once cancelled, or after
+				// Retries only when a config is given; otherwise, once cancelled, or after
 				// MaxTryCount tries, the original exception is rethrown.
-				if (cancellationToken.IsCancellationRequested || exceptionHandler == null || tryCount >= config.MaxTryCount) throw;
+				if (cancellationToken.IsCancellationRequested || config == null || tryCount >= config.MaxTryCount) throw;
 				// The first wait is already raised once: base 2, exp 2, max 30 gives 4, 8, 16, 30
 				// seconds.
 				var waitTimeSec = Math.Min(config.BackOffBaseSec * Mathf.Pow(config.BackOffExp, tryCount), config.BackOffMaxSec);
-				exceptionHandler.Invoke(e);
+				exceptionHandler?.Invoke(e);
 				// Cancelling during the wait throws out of the catch, so it is not retried.
 				await Task.Delay((int) (waitTimeSec * 1000f), cancellationToken).ConfigureAwait(false);
 				tryCount++;
