@@ -77,23 +77,13 @@ public class ValueSmoother : Il2CppSystem.Object
             m_values[m_samplesStart] = value;
             m_samplesStart = (m_samplesStart + 1) % m_samples;
             if (m_samplesTotal < m_samples)
-            {
                 m_samplesTotal++;
-                // The slot before m_samplesStart, just written, is left out because result already
-                // holds it; slots not yet written are zero.
-                for (int i = 0; i < m_samples; i++)
-                {
-                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
-                        result += m_values[i];
-                }
-            }
-            else
+            // The slot before m_samplesStart, just written, is left out because result already
+            // holds it; slots not yet written are zero.
+            for (int i = 0; i < m_samples; i++)
             {
-                for (int i = 0; i < m_samples; i++)
-                {
-                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
-                        result += m_values[i];
-                }
+                if (i != (m_samplesStart + m_samples - 1) % m_samples)
+                    result += m_values[i];
             }
 
             return result / (m_samplesTotal * s_weightMod);
@@ -152,21 +142,11 @@ public class ValueSmoother : Il2CppSystem.Object
             m_values[m_samplesStart] = value;
             m_samplesStart = (m_samplesStart + 1) % m_samples;
             if (m_samplesTotal < m_samples)
-            {
                 m_samplesTotal++;
-                for (int i = 0; i < m_samples; i++)
-                {
-                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
-                        result += m_values[i];
-                }
-            }
-            else
+            for (int i = 0; i < m_samples; i++)
             {
-                for (int i = 0; i < m_samples; i++)
-                {
-                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
-                        result += m_values[i];
-                }
+                if (i != (m_samplesStart + m_samples - 1) % m_samples)
+                    result += m_values[i];
             }
 
             return result / (m_samplesTotal * s_weightMod);
@@ -225,21 +205,11 @@ public class ValueSmoother : Il2CppSystem.Object
             m_values[m_samplesStart] = value;
             m_samplesStart = (m_samplesStart + 1) % m_samples;
             if (m_samplesTotal < m_samples)
-            {
                 m_samplesTotal++;
-                for (int i = 0; i < m_samples; i++)
-                {
-                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
-                        result += m_values[i];
-                }
-             }
-            else
+            for (int i = 0; i < m_samples; i++)
             {
-                for (int i = 0; i < m_samples; i++)
-                {
-                    if (i != (m_samplesStart + m_samples - 1) % m_samples)
-                        result += m_values[i];
-                }
+                if (i != (m_samplesStart + m_samples - 1) % m_samples)
+                    result += m_values[i];
             }
 
             return result / (m_samplesTotal *s_weightMod);
